@@ -1,0 +1,6 @@
+namespace IkiliKodluGenetikAlgoritma
+{
+    class DiziTextDonusturme
+    {
+    }
+}
