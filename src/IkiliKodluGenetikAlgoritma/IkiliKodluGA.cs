@@ -30,7 +30,7 @@ namespace IkiliKodluGenetikAlgoritma
         double[,] genDegeri;
         double[,] mutasyonDegeri;
         ArrayList tumUygunlukDegerleri = new ArrayList();
-        StreamWriter yazText = new StreamWriter("Cıktı.txt");
+        StreamWriter yazText;
         
         BitRandom bitRandom = new BitRandom();
         BitOnlukDonusturme bitOnluk = new BitOnlukDonusturme();
@@ -116,6 +116,8 @@ namespace IkiliKodluGenetikAlgoritma
                 Siralama = new int[eskiKromozom.Length];
                 mutasyonDegeri = new double[pB, x1+x2];
                 toplamUygunluk = new double[1];
+                enIyiUygunluk = 0;
+                tumUygunlukDegerleri.Clear();
                 bitRandom.RandomBitOlusturma(eskiKromozom,x1 + x2);
 
                 for (int j = 0; j < pJ; j++)
@@ -171,6 +173,7 @@ namespace IkiliKodluGenetikAlgoritma
             if (MessageBox.Show("Çıktı almak istediğine emin misin?", "Uyarı",
        MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
+                yazText = new StreamWriter("Cıktı.txt");
                 yazText.WriteLine("Çıktılar");
                 yazText.WriteLine("--------------------");
                 foreach (var item in tumUygunlukDegerleri)

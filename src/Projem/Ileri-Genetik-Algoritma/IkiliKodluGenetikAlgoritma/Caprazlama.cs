@@ -29,6 +29,7 @@ namespace IkiliKodluGenetikAlgoritma
 
         private void PopulasyonYeniVersiyon(string[] yeniKromozom, double pc)
         {
+            kromozomListesi.Clear();
             RandomOlusturma(yeniKromozom);
             for (int i = 0; i < degerler.Length; i++)
             {

@@ -14,6 +14,7 @@ namespace IkiliKodluGenetikAlgoritma
 
         private void MutasyonRandom(int pb, int X, double[,] mutasyonDegeri, double pm)
         {
+            mutasyonBitleri.Clear();
             for (int i = 0; i < pb; i++)
             {
                 for (int j = 0; j < X; j++)

@@ -26,6 +26,7 @@ namespace IkiliKodluGenetikAlgoritma
             SeleksuyonIhtimali(uygunluk, seleksuyon,toplamUygunluk);
             for (int i = 0; i < uygunluk.Length; i++)
             {
+                kumulatif[i] = 0;
                 for (int j = 0; j < (i + 1); j++)
                 {
                     kumulatif[i] = kumulatif[i] + seleksuyon[j];
