@@ -23,22 +23,28 @@ namespace IkiliKodluGenetikAlgoritma.Tests
             pencere?.Dispose();
         }
 
-        // Program.Main'i çalıştırır; açtığı pencere gösterilince onunla verilen işi yapar.
-        void ProgramiCalistir(Action acikken)
+        // Aranan form açılınca onunla verilen işi bir kez yapan zamanlayıcıyı başlatır.
+        Timer Bekle(Func<Form, bool> aranan, Action<Form> yap)
         {
             var zamanlayici = new Timer { Interval = 50 };
             zamanlayici.Tick += (s, e) =>
             {
-                pencere = Application.OpenForms.OfType<IkiliKodluGA>().FirstOrDefault();
-                if (pencere != null)
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(aranan);
+                if (form != null)
                 {
                     zamanlayici.Stop();
-                    acikken();
+                    yap(form);
                 }
             };
             zamanlayici.Start();
-            typeof(IkiliKodluGA).Assembly.EntryPoint.Invoke(null, null);
-            zamanlayici.Dispose();
+            return zamanlayici;
+        }
+
+        // Program.Main'i çalıştırır; açtığı pencere gösterilince onunla verilen işi yapar.
+        void ProgramiCalistir(Action acikken)
+        {
+            using (Bekle(f => f is IkiliKodluGA, f => { pencere = (IkiliKodluGA)f; acikken(); }))
+                typeof(IkiliKodluGA).Assembly.EntryPoint.Invoke(null, null);
         }
 
         T Bul<T>(string ad) where T : Control
@@ -55,20 +61,8 @@ namespace IkiliKodluGenetikAlgoritma.Tests
         string Yanitla(string dugme, DialogResult yanit)
         {
             string baslik = null;
-            var zamanlayici = new Timer { Interval = 50 };
-            zamanlayici.Tick += (s, e) =>
-            {
-                Form kutu = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is IkiliKodluGA));
-                if (kutu != null)
-                {
-                    zamanlayici.Stop();
-                    baslik = kutu.Text;
-                    kutu.DialogResult = yanit;
-                }
-            };
-            zamanlayici.Start();
-            Bul<Button>(dugme).PerformClick();
-            zamanlayici.Dispose();
+            using (Bekle(f => !(f is IkiliKodluGA), f => { baslik = f.Text; f.DialogResult = yanit; }))
+                Bul<Button>(dugme).PerformClick();
             return baslik;
         }
 
