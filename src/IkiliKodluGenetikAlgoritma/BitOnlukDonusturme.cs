@@ -13,14 +13,14 @@ namespace IkiliKodluGenetikAlgoritma
                 char[] bitler = (kromozom[i]).ToCharArray();
                 for (int j = 0; j < x1; j++)
                 {
-                    deger = deger + Convert.ToDouble(bitler[j].ToString()) * Math.Pow(2, (Convert.ToDouble((x1- 1) - j)));
+                    deger = deger + Convert.ToDouble(bitler[j].ToString()) * Math.Pow(2, (x1- 1) - j);
                 }
                 deger = (-3) + ((deger) * ((15.1) / ((Math.Pow(2, x1) - 1))));
                 genDegeri[0, i] = deger;
                 deger = 0;
                 for (int j = x1; j < x1+x2; j++)
                 {
-                    deger = deger + Convert.ToDouble(bitler[j].ToString()) * Math.Pow(2, (Convert.ToDouble(((x1 + x2) - 1) - j)));
+                    deger = deger + Convert.ToDouble(bitler[j].ToString()) * Math.Pow(2, ((x1 + x2) - 1) - j);
                 }
                 deger = (4.1) + ((deger) * ((5.8 - 4.1) / ((Math.Pow(2, x2) - 1))));
                 genDegeri[1, i] = deger;

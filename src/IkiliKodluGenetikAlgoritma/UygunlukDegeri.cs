@@ -4,7 +4,6 @@ namespace IkiliKodluGenetikAlgoritma
 {
     class UygunlukDegeri
     {
-        double fonk;
         public void KromozomUygunlukDegeri(double[,] genDegeri,double[] uygunluk)
         {
             for (int i = 0; i < uygunluk.Length ; i++)
@@ -15,9 +14,7 @@ namespace IkiliKodluGenetikAlgoritma
         private double AmacFonksiyonu(double x1, double x2)
         {
 
-            fonk = 21.5 + x1 * Math.Sin(4 * Math.PI * x1) + x2 * Math.Sin(20 * Math.PI * x2);
-
-            return fonk;
+            return 21.5 + x1 * Math.Sin(4 * Math.PI * x1) + x2 * Math.Sin(20 * Math.PI * x2);
         }
     }
 }
